@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data.OleDb;
+using System.IO;
 using System.Runtime.CompilerServices;
+using System.Text;
 using System.Windows.Forms;
 using SearchTreeLib;
 using RichTextBoxExLib;
@@ -1277,6 +1280,296 @@ namespace Xam16Z_S
                     this._MenuTResultExp.Click += value2;
                 }
             }
+        }
+
+        private void btnDaigakuA_Click(object sender, EventArgs e)
+        {
+            this.lblDaigaku50.Text = this.btnDaigakuA.Text;
+        }
+
+        private void btnJKOption_Click(object sender, EventArgs e)
+        {
+            this.pnlTiiki.Visible = !this.pnlTiiki.Visible;
+        }
+
+        /// <summary>
+        /// Adds a prefecture at the end of the region conditions, once.
+        /// </summary>
+        private void AddJKTiiki(string tiiki)
+        {
+            if (!this.lboxJKTiiki.Items.Contains(tiiki))
+            {
+                this.lboxJKTiiki.Items.Add(tiiki);
+            }
+        }
+
+        private void btnTiiki鹿児島_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("鹿児島");
+        }
+
+        private void btnTiiki沖縄_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("沖縄");
+        }
+
+        private void btnTiiki宮崎_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("宮崎");
+        }
+
+        private void btnTiiki大分_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("大分");
+        }
+
+        private void btnTiiki熊本_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("熊本");
+        }
+
+        private void btnTiiki長崎_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("長崎");
+        }
+
+        private void btnTiiki佐賀_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("佐賀");
+        }
+
+        private void btnTiiki福岡_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("福岡");
+        }
+
+        private void btnTiiki高知_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("高知");
+        }
+
+        private void btnTiiki愛媛_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("愛媛");
+        }
+
+        private void btnTiiki香川_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("香川");
+        }
+
+        private void btnTiiki徳島_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("徳島");
+        }
+
+        private void btnTiiki山口_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("山口");
+        }
+
+        private void btnTiiki広島_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("広島");
+        }
+
+        private void btnTiiki岡山_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("岡山");
+        }
+
+        private void btnTiiki島根_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("島根");
+        }
+
+        private void btnTiiki鳥取_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("鳥取");
+        }
+
+        private void btnTiiki和歌山_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("和歌山");
+        }
+
+        private void btnTiiki奈良_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("奈良");
+        }
+
+        private void btnTiiki兵庫_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("兵庫");
+        }
+
+        private void btnTiiki大阪_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("大阪");
+        }
+
+        private void btnTiiki京都_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("京都");
+        }
+
+        private void btnTiiki滋賀_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("滋賀");
+        }
+
+        private void btnTiiki三重_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("三重");
+        }
+
+        private void btnTiiki愛知_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("愛知");
+        }
+
+        private void btnTiiki静岡_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("静岡");
+        }
+
+        private void btnTiiki岐阜_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("岐阜");
+        }
+
+        private void btnTiiki長野_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("長野");
+        }
+
+        private void btnTiiki山梨_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("山梨");
+        }
+
+        private void btnTiiki福井_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("福井");
+        }
+
+        private void btnTiiki石川_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("石川");
+        }
+
+        private void btnTiiki富山_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("富山");
+        }
+
+        private void btnTiiki新潟_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("新潟");
+        }
+
+        private void btnTiiki神奈川_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("神奈川");
+        }
+
+        private void btnTiiki東京_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("東京");
+        }
+
+        private void btnTiiki千葉_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("千葉");
+        }
+
+        private void btnTiiki埼玉_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("埼玉");
+        }
+
+        private void btnTiiki群馬_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("群馬");
+        }
+
+        private void btnTiiki栃木_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("栃木");
+        }
+
+        private void btnTiiki茨城_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("茨城");
+        }
+
+        private void btnTiiki山形_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("山形");
+        }
+
+        private void btnTiiki福島_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("福島");
+        }
+
+        private void btnTiiki宮城_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("宮城");
+        }
+
+        private void btnTiiki岩手_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("岩手");
+        }
+
+        private void btnTiiki秋田_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("秋田");
+        }
+
+        private void btnTiiki青森_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("青森");
+        }
+
+        private void btnTiiki北海道_Click(object sender, EventArgs e)
+        {
+            this.AddJKTiiki("北海道");
+        }
+
+        private void MenuTResultExp_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "テキスト ファイル (*.txt)|*.txt";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.WriteResult(dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the chosen conditions in UTF-8, one a line: the 50-sound row, the year, then the
+        /// regions in list order.
+        /// </summary>
+        internal void WriteResult(string fileName)
+        {
+            List<string> lines = new List<string>();
+            if (this.lblDaigaku50.Text != "")
+            {
+                lines.Add(this.lblDaigaku50.Text);
+            }
+            if (this.chkJKNendo2016.Checked)
+            {
+                lines.Add(this.chkJKNendo2016.Text);
+            }
+            foreach (object item in this.lboxJKTiiki.Items)
+            {
+                lines.Add(item.ToString());
+            }
+            File.WriteAllLines(fileName, lines, new UTF8Encoding(false));
         }
     }
 }
