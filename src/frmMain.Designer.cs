@@ -103,7 +103,7 @@ namespace Xam16Z_S
             this.lboxJKTiiki.Size = new Size(120, 220);
             this.pnlTiiki = new Panel();
             this.pnlTiiki.BorderStyle = BorderStyle.FixedSingle;
-            this.pnlTiiki.Location = new Point(150, 10);
+            this.pnlTiiki.Location = new Point(170, 10);
             this.pnlTiiki.Size = new Size(470, 230);
             this.pnlTiiki.Visible = false;
             this.lblTiiki = new Label();
@@ -224,7 +224,7 @@ namespace Xam16Z_S
             this.MenuTResultExp = new MenuItem();
             this.MenuTResultExp.Text = "結果出力";
             this.Menu = new MainMenu(new MenuItem[] { this.MenuTResultExp });
-            this.ClientSize = new Size(635, 365);
+            this.ClientSize = new Size(655, 365);
             this.Controls.AddRange(new Control[] { this.Label43, this.btnDaigakuA, this.lblDaigaku50, this.chkJKNendo2016, this.btnJKOption, this.Label44, this.lboxJKTiiki, this.pnlTiiki });
             this.Text = "Xam16Z_S";
         }
