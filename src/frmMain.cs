@@ -32,7 +32,7 @@ namespace Xam16Z_S
             {
                 // A new delegate is built on every set. Removing it still detaches the earlier
                 // subscription, because delegates compare equal when they share target and method.
-                EventHandler value2 = new EventHandler(this.btnDaigakuA_Click);
+                EventHandler handler = new EventHandler(this.btnDaigakuA_Click);
                 // Detach from the outgoing button before the field is replaced. Otherwise the old
                 // button would still fire btnDaigakuA_Click and would keep a reference to this
                 // form through the delegate.
@@ -41,13 +41,13 @@ namespace Xam16Z_S
                     // If the same button is assigned twice, it is removed here and added again
                     // below. The handler therefore stays attached exactly once rather than being
                     // doubled.
-                    this._btnDaigakuA.Click -= value2;
+                    this._btnDaigakuA.Click -= handler;
                 }
                 this._btnDaigakuA = value;
                 // Assigning null leaves the previous button unhooked and attaches nothing.
                 if (this._btnDaigakuA != null)
                 {
-                    this._btnDaigakuA.Click += value2;
+                    this._btnDaigakuA.Click += handler;
                 }
             }
         }
@@ -146,17 +146,17 @@ namespace Xam16Z_S
             {
                 // The delegate targets btnTiiki鹿児島_Click specifically. A shared handler for all
                 // prefecture buttons would need a different setter here.
-                EventHandler value2 = new EventHandler(this.btnTiiki鹿児島_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki鹿児島_Click);
                 if (this._btnTiiki鹿児島 != null)
                 {
-                    // This detach works by delegate equality, even though value2 is a fresh
+                    // This detach works by delegate equality, even though handler is a fresh
                     // instance.
-                    this._btnTiiki鹿児島.Click -= value2;
+                    this._btnTiiki鹿児島.Click -= handler;
                 }
                 this._btnTiiki鹿児島 = value;
                 if (this._btnTiiki鹿児島 != null)
                 {
-                    this._btnTiiki鹿児島.Click += value2;
+                    this._btnTiiki鹿児島.Click += handler;
                 }
             }
         }
@@ -174,15 +174,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki沖縄_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki沖縄_Click);
                 if (this._btnTiiki沖縄 != null)
                 {
-                    this._btnTiiki沖縄.Click -= value2;
+                    this._btnTiiki沖縄.Click -= handler;
                 }
                 this._btnTiiki沖縄 = value;
                 if (this._btnTiiki沖縄 != null)
                 {
-                    this._btnTiiki沖縄.Click += value2;
+                    this._btnTiiki沖縄.Click += handler;
                 }
             }
         }
@@ -199,15 +199,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki宮崎_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki宮崎_Click);
                 if (this._btnTiiki宮崎 != null)
                 {
-                    this._btnTiiki宮崎.Click -= value2;
+                    this._btnTiiki宮崎.Click -= handler;
                 }
                 this._btnTiiki宮崎 = value;
                 if (this._btnTiiki宮崎 != null)
                 {
-                    this._btnTiiki宮崎.Click += value2;
+                    this._btnTiiki宮崎.Click += handler;
                 }
             }
         }
@@ -221,15 +221,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki大分_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki大分_Click);
                 if (this._btnTiiki大分 != null)
                 {
-                    this._btnTiiki大分.Click -= value2;
+                    this._btnTiiki大分.Click -= handler;
                 }
                 this._btnTiiki大分 = value;
                 if (this._btnTiiki大分 != null)
                 {
-                    this._btnTiiki大分.Click += value2;
+                    this._btnTiiki大分.Click += handler;
                 }
             }
         }
@@ -243,15 +243,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki熊本_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki熊本_Click);
                 if (this._btnTiiki熊本 != null)
                 {
-                    this._btnTiiki熊本.Click -= value2;
+                    this._btnTiiki熊本.Click -= handler;
                 }
                 this._btnTiiki熊本 = value;
                 if (this._btnTiiki熊本 != null)
                 {
-                    this._btnTiiki熊本.Click += value2;
+                    this._btnTiiki熊本.Click += handler;
                 }
             }
         }
@@ -265,15 +265,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki長崎_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki長崎_Click);
                 if (this._btnTiiki長崎 != null)
                 {
-                    this._btnTiiki長崎.Click -= value2;
+                    this._btnTiiki長崎.Click -= handler;
                 }
                 this._btnTiiki長崎 = value;
                 if (this._btnTiiki長崎 != null)
                 {
-                    this._btnTiiki長崎.Click += value2;
+                    this._btnTiiki長崎.Click += handler;
                 }
             }
         }
@@ -287,15 +287,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki佐賀_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki佐賀_Click);
                 if (this._btnTiiki佐賀 != null)
                 {
-                    this._btnTiiki佐賀.Click -= value2;
+                    this._btnTiiki佐賀.Click -= handler;
                 }
                 this._btnTiiki佐賀 = value;
                 if (this._btnTiiki佐賀 != null)
                 {
-                    this._btnTiiki佐賀.Click += value2;
+                    this._btnTiiki佐賀.Click += handler;
                 }
             }
         }
@@ -312,15 +312,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki福岡_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki福岡_Click);
                 if (this._btnTiiki福岡 != null)
                 {
-                    this._btnTiiki福岡.Click -= value2;
+                    this._btnTiiki福岡.Click -= handler;
                 }
                 this._btnTiiki福岡 = value;
                 if (this._btnTiiki福岡 != null)
                 {
-                    this._btnTiiki福岡.Click += value2;
+                    this._btnTiiki福岡.Click += handler;
                 }
             }
         }
@@ -334,15 +334,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki高知_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki高知_Click);
                 if (this._btnTiiki高知 != null)
                 {
-                    this._btnTiiki高知.Click -= value2;
+                    this._btnTiiki高知.Click -= handler;
                 }
                 this._btnTiiki高知 = value;
                 if (this._btnTiiki高知 != null)
                 {
-                    this._btnTiiki高知.Click += value2;
+                    this._btnTiiki高知.Click += handler;
                 }
             }
         }
@@ -356,15 +356,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki愛媛_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki愛媛_Click);
                 if (this._btnTiiki愛媛 != null)
                 {
-                    this._btnTiiki愛媛.Click -= value2;
+                    this._btnTiiki愛媛.Click -= handler;
                 }
                 this._btnTiiki愛媛 = value;
                 if (this._btnTiiki愛媛 != null)
                 {
-                    this._btnTiiki愛媛.Click += value2;
+                    this._btnTiiki愛媛.Click += handler;
                 }
             }
         }
@@ -378,15 +378,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki香川_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki香川_Click);
                 if (this._btnTiiki香川 != null)
                 {
-                    this._btnTiiki香川.Click -= value2;
+                    this._btnTiiki香川.Click -= handler;
                 }
                 this._btnTiiki香川 = value;
                 if (this._btnTiiki香川 != null)
                 {
-                    this._btnTiiki香川.Click += value2;
+                    this._btnTiiki香川.Click += handler;
                 }
             }
         }
@@ -400,15 +400,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki徳島_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki徳島_Click);
                 if (this._btnTiiki徳島 != null)
                 {
-                    this._btnTiiki徳島.Click -= value2;
+                    this._btnTiiki徳島.Click -= handler;
                 }
                 this._btnTiiki徳島 = value;
                 if (this._btnTiiki徳島 != null)
                 {
-                    this._btnTiiki徳島.Click += value2;
+                    this._btnTiiki徳島.Click += handler;
                 }
             }
         }
@@ -422,15 +422,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki山口_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki山口_Click);
                 if (this._btnTiiki山口 != null)
                 {
-                    this._btnTiiki山口.Click -= value2;
+                    this._btnTiiki山口.Click -= handler;
                 }
                 this._btnTiiki山口 = value;
                 if (this._btnTiiki山口 != null)
                 {
-                    this._btnTiiki山口.Click += value2;
+                    this._btnTiiki山口.Click += handler;
                 }
             }
         }
@@ -444,15 +444,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki広島_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki広島_Click);
                 if (this._btnTiiki広島 != null)
                 {
-                    this._btnTiiki広島.Click -= value2;
+                    this._btnTiiki広島.Click -= handler;
                 }
                 this._btnTiiki広島 = value;
                 if (this._btnTiiki広島 != null)
                 {
-                    this._btnTiiki広島.Click += value2;
+                    this._btnTiiki広島.Click += handler;
                 }
             }
         }
@@ -466,15 +466,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki岡山_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki岡山_Click);
                 if (this._btnTiiki岡山 != null)
                 {
-                    this._btnTiiki岡山.Click -= value2;
+                    this._btnTiiki岡山.Click -= handler;
                 }
                 this._btnTiiki岡山 = value;
                 if (this._btnTiiki岡山 != null)
                 {
-                    this._btnTiiki岡山.Click += value2;
+                    this._btnTiiki岡山.Click += handler;
                 }
             }
         }
@@ -488,15 +488,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki島根_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki島根_Click);
                 if (this._btnTiiki島根 != null)
                 {
-                    this._btnTiiki島根.Click -= value2;
+                    this._btnTiiki島根.Click -= handler;
                 }
                 this._btnTiiki島根 = value;
                 if (this._btnTiiki島根 != null)
                 {
-                    this._btnTiiki島根.Click += value2;
+                    this._btnTiiki島根.Click += handler;
                 }
             }
         }
@@ -510,15 +510,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki鳥取_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki鳥取_Click);
                 if (this._btnTiiki鳥取 != null)
                 {
-                    this._btnTiiki鳥取.Click -= value2;
+                    this._btnTiiki鳥取.Click -= handler;
                 }
                 this._btnTiiki鳥取 = value;
                 if (this._btnTiiki鳥取 != null)
                 {
-                    this._btnTiiki鳥取.Click += value2;
+                    this._btnTiiki鳥取.Click += handler;
                 }
             }
         }
@@ -532,15 +532,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki和歌山_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki和歌山_Click);
                 if (this._btnTiiki和歌山 != null)
                 {
-                    this._btnTiiki和歌山.Click -= value2;
+                    this._btnTiiki和歌山.Click -= handler;
                 }
                 this._btnTiiki和歌山 = value;
                 if (this._btnTiiki和歌山 != null)
                 {
-                    this._btnTiiki和歌山.Click += value2;
+                    this._btnTiiki和歌山.Click += handler;
                 }
             }
         }
@@ -554,15 +554,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki奈良_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki奈良_Click);
                 if (this._btnTiiki奈良 != null)
                 {
-                    this._btnTiiki奈良.Click -= value2;
+                    this._btnTiiki奈良.Click -= handler;
                 }
                 this._btnTiiki奈良 = value;
                 if (this._btnTiiki奈良 != null)
                 {
-                    this._btnTiiki奈良.Click += value2;
+                    this._btnTiiki奈良.Click += handler;
                 }
             }
         }
@@ -576,15 +576,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki兵庫_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki兵庫_Click);
                 if (this._btnTiiki兵庫 != null)
                 {
-                    this._btnTiiki兵庫.Click -= value2;
+                    this._btnTiiki兵庫.Click -= handler;
                 }
                 this._btnTiiki兵庫 = value;
                 if (this._btnTiiki兵庫 != null)
                 {
-                    this._btnTiiki兵庫.Click += value2;
+                    this._btnTiiki兵庫.Click += handler;
                 }
             }
         }
@@ -601,15 +601,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki大阪_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki大阪_Click);
                 if (this._btnTiiki大阪 != null)
                 {
-                    this._btnTiiki大阪.Click -= value2;
+                    this._btnTiiki大阪.Click -= handler;
                 }
                 this._btnTiiki大阪 = value;
                 if (this._btnTiiki大阪 != null)
                 {
-                    this._btnTiiki大阪.Click += value2;
+                    this._btnTiiki大阪.Click += handler;
                 }
             }
         }
@@ -623,15 +623,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki京都_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki京都_Click);
                 if (this._btnTiiki京都 != null)
                 {
-                    this._btnTiiki京都.Click -= value2;
+                    this._btnTiiki京都.Click -= handler;
                 }
                 this._btnTiiki京都 = value;
                 if (this._btnTiiki京都 != null)
                 {
-                    this._btnTiiki京都.Click += value2;
+                    this._btnTiiki京都.Click += handler;
                 }
             }
         }
@@ -645,15 +645,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki滋賀_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki滋賀_Click);
                 if (this._btnTiiki滋賀 != null)
                 {
-                    this._btnTiiki滋賀.Click -= value2;
+                    this._btnTiiki滋賀.Click -= handler;
                 }
                 this._btnTiiki滋賀 = value;
                 if (this._btnTiiki滋賀 != null)
                 {
-                    this._btnTiiki滋賀.Click += value2;
+                    this._btnTiiki滋賀.Click += handler;
                 }
             }
         }
@@ -667,15 +667,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki三重_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki三重_Click);
                 if (this._btnTiiki三重 != null)
                 {
-                    this._btnTiiki三重.Click -= value2;
+                    this._btnTiiki三重.Click -= handler;
                 }
                 this._btnTiiki三重 = value;
                 if (this._btnTiiki三重 != null)
                 {
-                    this._btnTiiki三重.Click += value2;
+                    this._btnTiiki三重.Click += handler;
                 }
             }
         }
@@ -689,15 +689,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki愛知_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki愛知_Click);
                 if (this._btnTiiki愛知 != null)
                 {
-                    this._btnTiiki愛知.Click -= value2;
+                    this._btnTiiki愛知.Click -= handler;
                 }
                 this._btnTiiki愛知 = value;
                 if (this._btnTiiki愛知 != null)
                 {
-                    this._btnTiiki愛知.Click += value2;
+                    this._btnTiiki愛知.Click += handler;
                 }
             }
         }
@@ -711,15 +711,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki静岡_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki静岡_Click);
                 if (this._btnTiiki静岡 != null)
                 {
-                    this._btnTiiki静岡.Click -= value2;
+                    this._btnTiiki静岡.Click -= handler;
                 }
                 this._btnTiiki静岡 = value;
                 if (this._btnTiiki静岡 != null)
                 {
-                    this._btnTiiki静岡.Click += value2;
+                    this._btnTiiki静岡.Click += handler;
                 }
             }
         }
@@ -733,15 +733,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki岐阜_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki岐阜_Click);
                 if (this._btnTiiki岐阜 != null)
                 {
-                    this._btnTiiki岐阜.Click -= value2;
+                    this._btnTiiki岐阜.Click -= handler;
                 }
                 this._btnTiiki岐阜 = value;
                 if (this._btnTiiki岐阜 != null)
                 {
-                    this._btnTiiki岐阜.Click += value2;
+                    this._btnTiiki岐阜.Click += handler;
                 }
             }
         }
@@ -755,15 +755,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki長野_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki長野_Click);
                 if (this._btnTiiki長野 != null)
                 {
-                    this._btnTiiki長野.Click -= value2;
+                    this._btnTiiki長野.Click -= handler;
                 }
                 this._btnTiiki長野 = value;
                 if (this._btnTiiki長野 != null)
                 {
-                    this._btnTiiki長野.Click += value2;
+                    this._btnTiiki長野.Click += handler;
                 }
             }
         }
@@ -777,15 +777,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki山梨_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki山梨_Click);
                 if (this._btnTiiki山梨 != null)
                 {
-                    this._btnTiiki山梨.Click -= value2;
+                    this._btnTiiki山梨.Click -= handler;
                 }
                 this._btnTiiki山梨 = value;
                 if (this._btnTiiki山梨 != null)
                 {
-                    this._btnTiiki山梨.Click += value2;
+                    this._btnTiiki山梨.Click += handler;
                 }
             }
         }
@@ -799,15 +799,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki福井_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki福井_Click);
                 if (this._btnTiiki福井 != null)
                 {
-                    this._btnTiiki福井.Click -= value2;
+                    this._btnTiiki福井.Click -= handler;
                 }
                 this._btnTiiki福井 = value;
                 if (this._btnTiiki福井 != null)
                 {
-                    this._btnTiiki福井.Click += value2;
+                    this._btnTiiki福井.Click += handler;
                 }
             }
         }
@@ -821,15 +821,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki石川_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki石川_Click);
                 if (this._btnTiiki石川 != null)
                 {
-                    this._btnTiiki石川.Click -= value2;
+                    this._btnTiiki石川.Click -= handler;
                 }
                 this._btnTiiki石川 = value;
                 if (this._btnTiiki石川 != null)
                 {
-                    this._btnTiiki石川.Click += value2;
+                    this._btnTiiki石川.Click += handler;
                 }
             }
         }
@@ -843,15 +843,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki富山_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki富山_Click);
                 if (this._btnTiiki富山 != null)
                 {
-                    this._btnTiiki富山.Click -= value2;
+                    this._btnTiiki富山.Click -= handler;
                 }
                 this._btnTiiki富山 = value;
                 if (this._btnTiiki富山 != null)
                 {
-                    this._btnTiiki富山.Click += value2;
+                    this._btnTiiki富山.Click += handler;
                 }
             }
         }
@@ -865,15 +865,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki新潟_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki新潟_Click);
                 if (this._btnTiiki新潟 != null)
                 {
-                    this._btnTiiki新潟.Click -= value2;
+                    this._btnTiiki新潟.Click -= handler;
                 }
                 this._btnTiiki新潟 = value;
                 if (this._btnTiiki新潟 != null)
                 {
-                    this._btnTiiki新潟.Click += value2;
+                    this._btnTiiki新潟.Click += handler;
                 }
             }
         }
@@ -887,15 +887,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki神奈川_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki神奈川_Click);
                 if (this._btnTiiki神奈川 != null)
                 {
-                    this._btnTiiki神奈川.Click -= value2;
+                    this._btnTiiki神奈川.Click -= handler;
                 }
                 this._btnTiiki神奈川 = value;
                 if (this._btnTiiki神奈川 != null)
                 {
-                    this._btnTiiki神奈川.Click += value2;
+                    this._btnTiiki神奈川.Click += handler;
                 }
             }
         }
@@ -912,15 +912,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki東京_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki東京_Click);
                 if (this._btnTiiki東京 != null)
                 {
-                    this._btnTiiki東京.Click -= value2;
+                    this._btnTiiki東京.Click -= handler;
                 }
                 this._btnTiiki東京 = value;
                 if (this._btnTiiki東京 != null)
                 {
-                    this._btnTiiki東京.Click += value2;
+                    this._btnTiiki東京.Click += handler;
                 }
             }
         }
@@ -934,15 +934,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki千葉_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki千葉_Click);
                 if (this._btnTiiki千葉 != null)
                 {
-                    this._btnTiiki千葉.Click -= value2;
+                    this._btnTiiki千葉.Click -= handler;
                 }
                 this._btnTiiki千葉 = value;
                 if (this._btnTiiki千葉 != null)
                 {
-                    this._btnTiiki千葉.Click += value2;
+                    this._btnTiiki千葉.Click += handler;
                 }
             }
         }
@@ -956,15 +956,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki埼玉_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki埼玉_Click);
                 if (this._btnTiiki埼玉 != null)
                 {
-                    this._btnTiiki埼玉.Click -= value2;
+                    this._btnTiiki埼玉.Click -= handler;
                 }
                 this._btnTiiki埼玉 = value;
                 if (this._btnTiiki埼玉 != null)
                 {
-                    this._btnTiiki埼玉.Click += value2;
+                    this._btnTiiki埼玉.Click += handler;
                 }
             }
         }
@@ -978,15 +978,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki群馬_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki群馬_Click);
                 if (this._btnTiiki群馬 != null)
                 {
-                    this._btnTiiki群馬.Click -= value2;
+                    this._btnTiiki群馬.Click -= handler;
                 }
                 this._btnTiiki群馬 = value;
                 if (this._btnTiiki群馬 != null)
                 {
-                    this._btnTiiki群馬.Click += value2;
+                    this._btnTiiki群馬.Click += handler;
                 }
             }
         }
@@ -1000,15 +1000,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki栃木_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki栃木_Click);
                 if (this._btnTiiki栃木 != null)
                 {
-                    this._btnTiiki栃木.Click -= value2;
+                    this._btnTiiki栃木.Click -= handler;
                 }
                 this._btnTiiki栃木 = value;
                 if (this._btnTiiki栃木 != null)
                 {
-                    this._btnTiiki栃木.Click += value2;
+                    this._btnTiiki栃木.Click += handler;
                 }
             }
         }
@@ -1022,15 +1022,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki茨城_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki茨城_Click);
                 if (this._btnTiiki茨城 != null)
                 {
-                    this._btnTiiki茨城.Click -= value2;
+                    this._btnTiiki茨城.Click -= handler;
                 }
                 this._btnTiiki茨城 = value;
                 if (this._btnTiiki茨城 != null)
                 {
-                    this._btnTiiki茨城.Click += value2;
+                    this._btnTiiki茨城.Click += handler;
                 }
             }
         }
@@ -1044,15 +1044,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki山形_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki山形_Click);
                 if (this._btnTiiki山形 != null)
                 {
-                    this._btnTiiki山形.Click -= value2;
+                    this._btnTiiki山形.Click -= handler;
                 }
                 this._btnTiiki山形 = value;
                 if (this._btnTiiki山形 != null)
                 {
-                    this._btnTiiki山形.Click += value2;
+                    this._btnTiiki山形.Click += handler;
                 }
             }
         }
@@ -1066,15 +1066,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki福島_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki福島_Click);
                 if (this._btnTiiki福島 != null)
                 {
-                    this._btnTiiki福島.Click -= value2;
+                    this._btnTiiki福島.Click -= handler;
                 }
                 this._btnTiiki福島 = value;
                 if (this._btnTiiki福島 != null)
                 {
-                    this._btnTiiki福島.Click += value2;
+                    this._btnTiiki福島.Click += handler;
                 }
             }
         }
@@ -1088,15 +1088,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki宮城_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki宮城_Click);
                 if (this._btnTiiki宮城 != null)
                 {
-                    this._btnTiiki宮城.Click -= value2;
+                    this._btnTiiki宮城.Click -= handler;
                 }
                 this._btnTiiki宮城 = value;
                 if (this._btnTiiki宮城 != null)
                 {
-                    this._btnTiiki宮城.Click += value2;
+                    this._btnTiiki宮城.Click += handler;
                 }
             }
         }
@@ -1110,15 +1110,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki岩手_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki岩手_Click);
                 if (this._btnTiiki岩手 != null)
                 {
-                    this._btnTiiki岩手.Click -= value2;
+                    this._btnTiiki岩手.Click -= handler;
                 }
                 this._btnTiiki岩手 = value;
                 if (this._btnTiiki岩手 != null)
                 {
-                    this._btnTiiki岩手.Click += value2;
+                    this._btnTiiki岩手.Click += handler;
                 }
             }
         }
@@ -1132,15 +1132,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki秋田_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki秋田_Click);
                 if (this._btnTiiki秋田 != null)
                 {
-                    this._btnTiiki秋田.Click -= value2;
+                    this._btnTiiki秋田.Click -= handler;
                 }
                 this._btnTiiki秋田 = value;
                 if (this._btnTiiki秋田 != null)
                 {
-                    this._btnTiiki秋田.Click += value2;
+                    this._btnTiiki秋田.Click += handler;
                 }
             }
         }
@@ -1154,15 +1154,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki青森_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki青森_Click);
                 if (this._btnTiiki青森 != null)
                 {
-                    this._btnTiiki青森.Click -= value2;
+                    this._btnTiiki青森.Click -= handler;
                 }
                 this._btnTiiki青森 = value;
                 if (this._btnTiiki青森 != null)
                 {
-                    this._btnTiiki青森.Click += value2;
+                    this._btnTiiki青森.Click += handler;
                 }
             }
         }
@@ -1180,15 +1180,15 @@ namespace Xam16Z_S
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value2 = new EventHandler(this.btnTiiki北海道_Click);
+                EventHandler handler = new EventHandler(this.btnTiiki北海道_Click);
                 if (this._btnTiiki北海道 != null)
                 {
-                    this._btnTiiki北海道.Click -= value2;
+                    this._btnTiiki北海道.Click -= handler;
                 }
                 this._btnTiiki北海道 = value;
                 if (this._btnTiiki北海道 != null)
                 {
-                    this._btnTiiki北海道.Click += value2;
+                    this._btnTiiki北海道.Click += handler;
                 }
             }
         }
@@ -1241,15 +1241,15 @@ namespace Xam16Z_S
             {
                 // The delegate is rebuilt per call. Detaching relies on equality of target and
                 // method, not on keeping the earlier instance.
-                EventHandler value2 = new EventHandler(this.btnJKOption_Click);
+                EventHandler handler = new EventHandler(this.btnJKOption_Click);
                 if (this._btnJKOption != null)
                 {
-                    this._btnJKOption.Click -= value2;
+                    this._btnJKOption.Click -= handler;
                 }
                 this._btnJKOption = value;
                 if (this._btnJKOption != null)
                 {
-                    this._btnJKOption.Click += value2;
+                    this._btnJKOption.Click += handler;
                 }
             }
         }
@@ -1269,15 +1269,15 @@ namespace Xam16Z_S
             {
                 // MenuTResultExp_Click is attached only when a non-null item is assigned. Setting
                 // null removes the menu's link to this handler.
-                EventHandler value2 = new EventHandler(this.MenuTResultExp_Click);
+                EventHandler handler = new EventHandler(this.MenuTResultExp_Click);
                 if (this._MenuTResultExp != null)
                 {
-                    this._MenuTResultExp.Click -= value2;
+                    this._MenuTResultExp.Click -= handler;
                 }
                 this._MenuTResultExp = value;
                 if (this._MenuTResultExp != null)
                 {
-                    this._MenuTResultExp.Click += value2;
+                    this._MenuTResultExp.Click += handler;
                 }
             }
         }
